@@ -1,0 +1,16 @@
+using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Collections;
+
+namespace BelraRia
+{
+    /// <summary>
+    /// Has no ComImport on the interface, yet it still maps to the AvailableBinsClass coclass.
+    /// </summary>
+    [CoClass(typeof(AvailableBinsClass)), Guid("0A84E5E3-6D98-40E8-82A6-6794C4F40A10"), DefaultMember("Item")]
+    [TypeLibType(2)]
+    public interface AvailableBins : _AvailableBins, IEnumerable
+    {
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace BelraRia {
+    /// <summary>
+    /// Runtime-callable wrapper for a registered COM class: the Guid must match the class ID in the
+    /// registry, or creating an instance fails with a COM error.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("91939387-6FB6-4B46-AB0E-78208CBC2606")]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComSourceInterfaces("BelraRia.__Account\0\0")]
+    public class AccountClass : _Account, Account, __Account_Event {
+        /// <summary>
+        /// DispIds must match the type library exactly, because late-bound callers dispatch by
+        /// number, not by name.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(1745027084)]
+        public virtual extern bool IsSubLevel { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027084)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027084)] set; }
+        [System.Runtime.InteropServices.DispId(1745027082)]
+        public virtual extern string Name {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027082)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027082)]
+            set;
+        }
+        [System.Runtime.InteropServices.DispId(1745027081)]
+        public virtual extern string AccountType {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027081)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027081)]
+            set;
+        }
+        [System.Runtime.InteropServices.DispId(1745027079)]
+        public virtual extern string Parent {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027079)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027079)]
+            set;
+        }
+        [System.Runtime.InteropServices.DispId(1745027077)]
+        public virtual extern bool IsActive { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027077)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027077)] set; }
+        [System.Runtime.InteropServices.DispId(1745027072)]
+        public virtual extern int ID { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027072)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027072)] set; }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(1610809357)]
+        public virtual extern bool HasChildren();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(1610809358)]
+        public virtual extern void Load([In, Out] ref int ID);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(1610809360)]
+        public virtual extern void AddQBNCAccount([In, Out, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("Add")] ref string sAction);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(1610809361)]
+        public virtual extern bool Save();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(1610809363)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string Cascade();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(1610809364)]
+        public virtual extern Array GetMembers();
+    }
+    /// <summary>
+    /// Exposes no event source interface, unlike AccountClass, so it raises no events to .NET.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("7DB3AC3F-38F8-44BA-B8C1-18BABEE57977")]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public class AdditionalFeeClass : _AdditionalFee, AdditionalFee {
+        [System.Runtime.InteropServices.DispId(1745027080)]
+        public virtual extern int ID { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027080)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027080)] set; }
+        [System.Runtime.InteropServices.DispId(1745027078)]
+        public virtual extern int SalesTaxCodeRef { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027078)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027078)] set; }
+    }
+}

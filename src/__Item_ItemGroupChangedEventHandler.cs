@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace BelraRia
+{
+	/// <summary>
+	/// Managed-only handler type for the item group change event.
+	/// </summary>
+	[ComVisible(false)]
+    public delegate void __Item_ItemGroupChangedEventHandler();
+}
