@@ -61,7 +61,7 @@ namespace BelraRia {
 		
 		[DispId(1610809355), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern CustomerLedgerEntry AddLine([In, Out, Optional, DefaultParameterValue(0.0)] ref double Amount, [In, Out, Optional, DefaultParameterValue(0)] ref int DocNo, [In, Out, Optional, DefaultParameterValue(0)] ref NC_TranType TranType, [In, Out, Optional, DateTimeConstant(621355968000000000L)] ref DateTime EntryDate, [In, Out, Optional, DefaultParameterValue(0)] ref int Before);
+		public virtual extern CustomerLedgerEntry AddLine([In, Out, Optional, DefaultParameterValue(0.0)] ref double Amount, [In, Out, Optional, DefaultParameterValue(0)] ref int DocNo, [In, Out, Optional, DefaultParameterValue((NC_TranType)0)] ref NC_TranType TranType, [In, Out, Optional, DateTimeConstant(621355968000000000L)] ref DateTime EntryDate, [In, Out, Optional, DefaultParameterValue(0)] ref int Before);
 		
 		[DispId(1610809357), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern bool Exists([In, Out] ref int Row);
@@ -207,7 +207,7 @@ namespace BelraRia {
 		
 		[DispId(1610809353), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern CustomerLedgerOrderLink AddLine([In, Out, Optional, DefaultParameterValue(0)] ref int DocNo, [In, Out, Optional, DefaultParameterValue(0)] ref NC_TranType TranType, [In, Out, Optional, DefaultParameterValue(0.0)] ref double AmountLinked, [In, Out, Optional, DefaultParameterValue(0)] ref int Before);
+		public virtual extern CustomerLedgerOrderLink AddLine([In, Out, Optional, DefaultParameterValue(0)] ref int DocNo, [In, Out, Optional, DefaultParameterValue((NC_TranType)0)] ref NC_TranType TranType, [In, Out, Optional, DefaultParameterValue(0.0)] ref double AmountLinked, [In, Out, Optional, DefaultParameterValue(0)] ref int Before);
 		
 		[DispId(1610809355), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern bool Exists([In, Out] ref int Row);
@@ -291,6 +291,12 @@ namespace BelraRia {
 		
 		[DispId(1610809362), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern bool HasChildren();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void add_ActivityMessage(__CustomerType_ActivityMessageEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void remove_ActivityMessage(__CustomerType_ActivityMessageEventHandler handler);
 	}
 
 	

@@ -187,6 +187,12 @@ namespace BelraRia
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030013)]
         public virtual extern void AddQBDiscount([In, Out, Optional, MarshalAs(UnmanagedType.BStr), DefaultParameterValue("Add")] ref string sAction);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ActivityMessage(__Discount_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ActivityMessage(__Discount_ActivityMessageEventHandler handler);
     }
     /// <summary>
     /// Only the shown get_/set_ pairs are exposed here; each pair maps one email setting through a

@@ -228,6 +228,10 @@ namespace BelraRia
         public virtual extern void Save();
         [DispId(1610809358)]
         public virtual extern void AddQBPaymentMethod();
+
+        public virtual extern void add_ActivityMessage(__PaymentMethod_ActivityMessageEventHandler handler);
+
+        public virtual extern void remove_ActivityMessage(__PaymentMethod_ActivityMessageEventHandler handler);
     }
 
     /// <summary>

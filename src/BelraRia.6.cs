@@ -392,6 +392,24 @@ namespace BelraRia{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809423)]
 		public virtual extern void RecalcCosts();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_AutoAllocated(__ReceiveItems_AutoAllocatedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_AutoAllocated(__ReceiveItems_AutoAllocatedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_VendorPartNoChanged(__ReceiveItems_VendorPartNoChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_VendorPartNoChanged(__ReceiveItems_VendorPartNoChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CostChanged(__ReceiveItems_CostChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CostChanged(__ReceiveItems_CostChangedEventHandler handler);
 	}
 	
 	/// <summary>

@@ -158,6 +158,12 @@ namespace BelraRia
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispIdAttribute(0x68030000)]
         public extern virtual void set_CustomField([InAttribute()] [OutAttribute()] [MarshalAs(UnmanagedType.BStr)] ref string FieldName, [InAttribute()] [OutAttribute()] [MarshalAs(UnmanagedType.Struct)] ref object p1);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__SalesRep_ActivityMessageEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__SalesRep_ActivityMessageEventHandler handler);
     }
     
     /// <summary>
@@ -377,6 +383,12 @@ namespace BelraRia
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispIdAttribute(0x60030014)]
         public extern virtual void AddQBNCSalesTaxCode([InAttribute()] [OutAttribute()] [Optional()] [DefaultParameterValue("Add")] [MarshalAs(UnmanagedType.BStr)] ref string sAction);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__SalesTaxCode_ActivityMessageEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__SalesTaxCode_ActivityMessageEventHandler handler);
     }
     
     /// <summary>

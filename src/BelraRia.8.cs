@@ -86,6 +86,12 @@ namespace BelraRia
         public virtual extern int get_ShipEstimateServiceID();
         [SpecialName, DispId(0x68030013), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_ShipEstimateServiceID([In, Out] ref int p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__ShipMethod_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__ShipMethod_ActivityMessageEventHandler handler);
     }
 
     /// <summary>
@@ -248,5 +254,11 @@ namespace BelraRia
         public virtual extern short get_Width();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030011)]
         public virtual extern void set_Width([In, Out] ref short p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__Shipment_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__Shipment_ActivityMessageEventHandler handler);
     }
 }

@@ -236,6 +236,12 @@ namespace BelraRia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public extern virtual string GetDatabaseFilePath([In, Out, MarshalAs(UnmanagedType.BStr)] ref string GetDBUser, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string GetDBPass, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string GetDBServer, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string sDatabaseName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_ActivityMessage(__CompanyFile_ActivityMessageEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_ActivityMessage(__CompanyFile_ActivityMessageEventHandler handler);
 	}
 	/// <summary>
 	/// Creating an instance goes through COM activation by this GUID, so the component must be

@@ -483,7 +483,7 @@ internal sealed partial class __cSyncXML_EventProvider : __cSyncXML_Event, Syste
     /// </summary>
     public void Dispose()
     {
-        Finalize();
+        GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         global::System.GC.SuppressFinalize(obj: this);
     }
 }

@@ -21,67 +21,36 @@ namespace BelraRia
 	{
 		[DispId(1745027082)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern string FileGuid
-		{
-			[DispId(1745027082)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			get;
-			// The setter parameter is marked In and Out because the COM side receives it by
-			// reference; every setter in these wrappers follows the same shape.
-			[DispId(1745027082)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			set;
-		}
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_FileGuid();
+		// The setter parameter is marked In and Out because the COM side receives it by
+		// reference; every setter in these wrappers follows the same shape.
+		[DispId(1745027082)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void set_FileGuid([In, Out, MarshalAs(UnmanagedType.BStr)] ref string rhs);
 
 		[DispId(1745027080)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern bool IsDefault
-		{
-			[DispId(1745027080)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027080)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		public virtual extern bool get_IsDefault();
+		[DispId(1745027080)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void set_IsDefault(ref bool rhs);
 
 		[DispId(1745027078)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern string Path
-		{
-			[DispId(1745027078)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			get;
-			[DispId(1745027078)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			set;
-		}
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_Path();
+		[DispId(1745027078)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void set_Path([In, Out, MarshalAs(UnmanagedType.BStr)] ref string rhs);
 
 		[DispId(1745027075)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern string Name
-		{
-			[DispId(1745027075)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			get;
-			[DispId(1745027075)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			set;
-		}
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_Name();
+		[DispId(1745027075)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void set_Name([In, Out, MarshalAs(UnmanagedType.BStr)] ref string rhs);
 	}
 	/// <summary>
 	/// Field order, types and Pack = 4 define the memory layout shared with the COM side, so fields
@@ -257,17 +226,10 @@ namespace BelraRia
 	{
 		[DispId(1745027073)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern double Qty
-		{
-			[DispId(1745027073)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027073)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		public virtual extern double get_Qty();
+		[DispId(1745027073)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void set_Qty(ref double rhs);
 	}
 	/// <summary>
 	/// DefaultMember("Item") makes Item the default indexer for late-bound callers, matching DispId
@@ -313,63 +275,33 @@ namespace BelraRia
 	{
 		[DispId(1745027077)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern int ItemID
-		{
-			[DispId(1745027077)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027077)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		public virtual extern int get_ItemID();
+		[DispId(1745027077)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void set_ItemID([In, Out] ref int p0);
 
 		[DispId(1745027076)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern string ItemName
-		{
-			[DispId(1745027076)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			get;
-			[DispId(1745027076)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			set;
-		}
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_ItemName();
+		[DispId(1745027076)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void set_ItemName([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
 
 		[DispId(1745027075)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern ItemRelationTypes ItemRelationTypeID
-		{
-			[DispId(1745027075)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027075)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		public virtual extern ItemRelationTypes get_ItemRelationTypeID();
+		[DispId(1745027075)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void set_ItemRelationTypeID([In, Out] ref ItemRelationTypes p0);
 
 		[DispId(1745027073)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern string Description
-		{
-			[DispId(1745027073)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			get;
-			[DispId(1745027073)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			set;
-		}
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_Description();
+		[DispId(1745027073)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void set_Description([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
 	}
 	/// <summary>
 	/// These numeric values are shared with the COM side and stored through ItemRelationTypeID;
@@ -426,47 +358,26 @@ namespace BelraRia
 	[ClassInterface(ClassInterfaceType.None)]
 	public class ItemReorderPointClass : _ItemReorderPoint, ItemReorderPoint
 	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1745027078)]
-		public virtual extern double MaxQuantity
-		{
-			[DispId(1745027078)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027078)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern double get_MaxQuantity();
+		[DispId(1745027078)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void set_MaxQuantity([In, Out] ref double p0);
 
 		[DispId(1745027077)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern double ReorderPoint
-		{
-			[DispId(1745027077)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027077)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		public virtual extern double get_ReorderPoint();
+		[DispId(1745027077)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void set_ReorderPoint([In, Out] ref double p0);
 
 		[DispId(1745027076)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern double ReorderAmount
-		{
-			[DispId(1745027076)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027076)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		public virtual extern double get_ReorderAmount();
+		[DispId(1745027076)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void set_ReorderAmount([In, Out] ref double p0);
 	}
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]

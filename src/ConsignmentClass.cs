@@ -250,5 +250,11 @@ namespace BelraRia
         [DispId(1610809428)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetCustomer([In, Out] ref int plCustID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__Consignment_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__Consignment_ActivityMessageEventHandler handler);
     }
 }

@@ -173,7 +173,17 @@ internal sealed partial class __CustomMessages_EventProvider : __CustomMessages_
     /// </summary>
     public void Dispose()
     {
-        Finalize();
+        GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         global::System.GC.SuppressFinalize(obj: this);
     }
+}
+
+/// <summary>
+/// Managed face of the COM coclass, so `new CustomMessages()` creates a CustomMessagesClass through the CoClass
+/// attribute. Its events are added through __CustomMessages_Event.
+/// </summary>
+[global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("3FDC176A-1C41-497F-98D0-DABDFBA122E2"), global::System.Runtime.InteropServices.CoClass(typeof(CustomMessagesClass))]
+[global::System.Runtime.InteropServices.TypeLibType(2)]
+public interface CustomMessages : _CustomMessages, __CustomMessages_Event
+{
 }

@@ -602,5 +602,11 @@ namespace BelraRia {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1610809450)]
         public virtual extern void UpdateChildrenOnHold();
+
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__Customer_ActivityMessageEventHandler handler);
+
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__Customer_ActivityMessageEventHandler handler);
     }
 }

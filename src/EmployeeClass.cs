@@ -124,5 +124,11 @@ namespace BelraRia
         public virtual extern void RecordInQB();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030020)]
         public virtual extern void AddQBEmployee();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__Employee_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__Employee_ActivityMessageEventHandler handler);
     }
 }

@@ -252,6 +252,12 @@ namespace BelraRia {
         [DispId(1610809375)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void UpdateLeadTimes();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__RecalcReorderPoint_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__RecalcReorderPoint_ActivityMessageEventHandler handler);
     }
     
     /// <summary>

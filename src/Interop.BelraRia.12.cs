@@ -872,6 +872,48 @@ namespace BelraRia {
         [DispId(1610809497)]
         public virtual extern void Unpick(
             [MarshalAs(UnmanagedType.Struct)] [Optional()] ref object Items);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__SalesOrder_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__SalesOrder_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PaymentRequired(__SalesOrder_PaymentRequiredEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PaymentRequired(__SalesOrder_PaymentRequiredEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_CustomerPriceLevelChanged(__SalesOrder_CustomerPriceLevelChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_CustomerPriceLevelChanged(__SalesOrder_CustomerPriceLevelChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OrderPlacedOnHold(__SalesOrder_OrderPlacedOnHoldEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OrderPlacedOnHold(__SalesOrder_OrderPlacedOnHoldEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_CustomerPartNoChanged(__SalesOrder_CustomerPartNoChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_CustomerPartNoChanged(__SalesOrder_CustomerPartNoChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DuplicateItemAdded(__SalesOrder_DuplicateItemAddedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DuplicateItemAdded(__SalesOrder_DuplicateItemAddedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DuplicateCustomerPO(__SalesOrder_DuplicateCustomerPOEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DuplicateCustomerPO(__SalesOrder_DuplicateCustomerPOEventHandler handler);
     }
 }
 

@@ -623,5 +623,17 @@ namespace BelraRia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object LinkedCRs([In, Out, Optional, DefaultParameterValue(false)] ref bool Refresh);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__ShipDoc_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__ShipDoc_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_CustomerPartNoChanged(__ShipDoc_CustomerPartNoChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_CustomerPartNoChanged(__ShipDoc_CustomerPartNoChangedEventHandler handler);
     }
 }

@@ -295,6 +295,24 @@ namespace BelraRia {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual ResponseMessage FinishDrillDownWorkOrders();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__WorkOrder_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__WorkOrder_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_AutoAllocated(__WorkOrder_AutoAllocatedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AutoAllocated(__WorkOrder_AutoAllocatedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PickedItemSkipped(__WorkOrder_PickedItemSkippedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PickedItemSkipped(__WorkOrder_PickedItemSkippedEventHandler handler);
     }
     
     /// <summary>

@@ -5,7 +5,7 @@ namespace BelraRia
 	/// sink per subscribed handler and releases the connection point when the last handler is
 	/// removed.
 	/// </summary>
-	internal sealed class __Discount_EventProvider : __Discount_Event, System.IDisposable
+	internal sealed partial class __Discount_EventProvider : __Discount_Event, System.IDisposable
 	{
 		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 		private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -203,7 +203,7 @@ m_DuplicateItemAddedDelegate.Invoke();
 	/// The same pattern as the Discount provider, but with three events. Each add creates a
 	/// separate sink and connection even when the same handler subscribes to several events.
 	/// </summary>
-	internal sealed class __PurchaseOrder_EventProvider : __PurchaseOrder_Event, System.IDisposable
+	internal sealed partial class __PurchaseOrder_EventProvider : __PurchaseOrder_Event, System.IDisposable
 	{
 		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 		private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -471,7 +471,7 @@ m_ActivityMessageDelegate.Invoke(ref message);
 	/// Connection-point bridge for Shipment activity messages. It follows the same lifetime rules
 	/// as the other providers: lazy Init, one Advise per handler, and release on the last removal.
 	/// </summary>
-	internal sealed class __Shipment_EventProvider : __Shipment_Event, System.IDisposable
+	internal sealed partial class __Shipment_EventProvider : __Shipment_Event, System.IDisposable
 	{
 		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 		private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -602,7 +602,7 @@ m_ActivityMessageDelegate.Invoke(ref message);
 	/// Connection-point bridge for Vendor activity messages. It follows the same lifetime rules as
 	/// the other providers.
 	/// </summary>
-	internal sealed class __Vendor_EventProvider : __Vendor_Event, System.IDisposable
+	internal sealed partial class __Vendor_EventProvider : __Vendor_Event, System.IDisposable
 	{
 		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 		private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -732,7 +732,7 @@ m_ActivityMessageDelegate.Invoke(ref message);
 	/// Connection-point bridge for Consignment activity messages. It follows the same lifetime
 	/// rules as the other providers.
 	/// </summary>
-	internal sealed class __Consignment_EventProvider : __Consignment_Event, System.IDisposable
+	internal sealed partial class __Consignment_EventProvider : __Consignment_Event, System.IDisposable
 	{
 		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 		private System.Collections.ArrayList m_aEventSinkHelpers;

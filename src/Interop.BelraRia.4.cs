@@ -624,5 +624,11 @@ namespace BelraRia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809482)]
 		public virtual extern void UpdateDocumentLockedStatus([In, Out] ref int DocNo, [In, Out] ref NC_TranType NCTranType, [In, Out] ref bool IsLocked);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_ActivityMessage(__Company_ActivityMessageEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_ActivityMessage(__Company_ActivityMessageEventHandler handler);
 	}
 }

@@ -162,6 +162,12 @@ namespace BelraRia {
             [System.Runtime.InteropServices.DispIdAttribute(1610809364)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern bool Save();
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern void add_ActivityMessage(__CustomMessages_ActivityMessageEventHandler handler);
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern void remove_ActivityMessage(__CustomMessages_ActivityMessageEventHandler handler);
         }
     #pragma warning restore 1591
 }

@@ -22,7 +22,7 @@ namespace BelraRia
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x68030001)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool get_Contains(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -36,13 +36,13 @@ namespace BelraRia
         /// compile time.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x60030005)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool DeleteLine(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -56,7 +56,7 @@ namespace BelraRia
         /// short, not a bool, so pass the numeric value the component expects.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60030008)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern BelraRia.LedgerItem AddLine(
                     [System.Runtime.InteropServices.InAttribute()]
@@ -83,7 +83,7 @@ namespace BelraRia
                     short IsContra);
         
         [System.Runtime.InteropServices.DispIdAttribute(0x60030009)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Exists(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -105,7 +105,7 @@ namespace BelraRia
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x68030006)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string get_Key();
         
@@ -115,7 +115,7 @@ namespace BelraRia
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x68030006)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_Key(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -132,7 +132,7 @@ namespace BelraRia
         /// lookup and the removal accept different argument types.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x6003000b)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Contains(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -146,7 +146,7 @@ namespace BelraRia
         /// call fails when the enumerator is first requested.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
@@ -156,7 +156,7 @@ namespace BelraRia
         /// it may be modified on return.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x6003000c)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Delete(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -168,7 +168,7 @@ namespace BelraRia
         /// LicenseKey is the component's interface reference, not a managed copy.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x6003000f)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern BelraRia.LicenseKey Add(
                     [System.Runtime.InteropServices.InAttribute()]
@@ -181,7 +181,7 @@ namespace BelraRia
         /// component returns. Check its type before casting.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60030010)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object Save();
         
@@ -190,7 +190,7 @@ namespace BelraRia
         /// COMException.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60030011)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Load();
         
         /// <summary>
@@ -198,7 +198,7 @@ namespace BelraRia
         /// call.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60030012)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetMasterConnectionString();
     }
@@ -218,12 +218,12 @@ namespace BelraRia
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x68030014)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int get_AdditionalFeeID();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030014)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_AdditionalFeeID(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -231,12 +231,12 @@ namespace BelraRia
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030013)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int get_AddCntr();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030013)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_AddCntr(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -244,13 +244,13 @@ namespace BelraRia
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030011)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string get_Notes();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030011)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_Notes(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -259,12 +259,12 @@ namespace BelraRia
         
         [System.Runtime.InteropServices.DispIdAttribute(0x6803000c)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool get_IsAvailable();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x6803000c)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_IsAvailable(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -272,12 +272,12 @@ namespace BelraRia
         
         [System.Runtime.InteropServices.DispIdAttribute(0x6803000a)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool get_IsActive();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x6803000a)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_IsActive(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -285,12 +285,12 @@ namespace BelraRia
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030009)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool get_ShowOnItemList();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030009)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_ShowOnItemList(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -298,13 +298,13 @@ namespace BelraRia
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030008)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string get_Name();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030008)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_Name(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -318,7 +318,7 @@ namespace BelraRia
         /// returned Location is an interface reference, not a copy.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60030017)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern BelraRia.Location Load(
                     [System.Runtime.InteropServices.InAttribute()]
@@ -341,7 +341,7 @@ namespace BelraRia
         /// return value.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60030019)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Save();
         
         /// <summary>
@@ -349,17 +349,17 @@ namespace BelraRia
         /// current record.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x6003001b)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern BelraRia.Location MoveNext();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x6003001c)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern BelraRia.Location MovePrevious();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x6003001d)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern BelraRia.LocationInfoList GetLocationInfoList();
         
@@ -370,7 +370,7 @@ namespace BelraRia
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x68030002)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object get_CustomField(
                     [System.Runtime.InteropServices.InAttribute()]
@@ -380,7 +380,7 @@ namespace BelraRia
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030002)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_CustomField(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -395,7 +395,7 @@ namespace BelraRia
         /// Returns the Location interface produced by the component.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x6003001e)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern BelraRia.Location AddNew();
         
@@ -405,7 +405,7 @@ namespace BelraRia
         /// result is a BSTR converted to a managed string.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60030020)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetLocationList(
                     [System.Runtime.InteropServices.InAttribute()]
@@ -437,7 +437,7 @@ namespace BelraRia
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x68030000)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object get_TransactionsList(
                     [System.Runtime.InteropServices.InAttribute()]
@@ -451,7 +451,7 @@ namespace BelraRia
         /// result is an AvailableItem interface reference.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60030005)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern BelraRia.AvailableItem GetItemAvailable(
                     [System.Runtime.InteropServices.InAttribute()]
@@ -476,12 +476,12 @@ namespace BelraRia
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x68030008)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern double get_Quantity();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030008)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_Quantity(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -489,13 +489,13 @@ namespace BelraRia
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030006)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string get_Comment();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030006)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_Comment(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -504,13 +504,13 @@ namespace BelraRia
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030004)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string get_PartOf();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030004)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_PartOf(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -523,12 +523,12 @@ namespace BelraRia
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x68030003)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int get_WarrantyTypeID();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030003)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_WarrantyTypeID(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]
@@ -536,12 +536,12 @@ namespace BelraRia
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030002)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int get_WarrantyDays();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x68030002)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_WarrantyDays(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.OutAttribute()]

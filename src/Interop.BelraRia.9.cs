@@ -129,6 +129,12 @@ namespace BelraRia
         /// </summary>
         [DispId(0x60030012), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Available([In] int ItemID, [In] int LocID, [In, Out] ref double AvailableQty, [In, Out] ref double AllocatedQty);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__OrdersToFillList_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__OrdersToFillList_ActivityMessageEventHandler handler);
     }
 
     /// <summary>

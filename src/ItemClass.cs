@@ -662,5 +662,47 @@ namespace BelraRia
         public virtual extern void UPCIsUnique(
             [In, Out, MarshalAs(UnmanagedType.BStr)] ref string Code,
             [In, Out, Optional, MarshalAs(UnmanagedType.Interface), IDispatchConstant] ref ItemBarcode objItemBarcode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__Item_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__Item_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ItemTypeChanged(__Item_ItemTypeChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ItemTypeChanged(__Item_ItemTypeChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ItemGroupChanged(__Item_ItemGroupChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ItemGroupChanged(__Item_ItemGroupChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OpeningAdj(__Item_OpeningAdjEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OpeningAdj(__Item_OpeningAdjEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_AskMakeSerialized(__Item_AskMakeSerializedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AskMakeSerialized(__Item_AskMakeSerializedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Reload(__Item_ReloadEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Reload(__Item_ReloadEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_AskUpdateKitPrices(__Item_AskUpdateKitPricesEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AskUpdateKitPrices(__Item_AskUpdateKitPricesEventHandler handler);
     }
 }

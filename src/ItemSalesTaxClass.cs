@@ -19,105 +19,69 @@ public class ItemSalesTaxClass : _ItemSalesTax, ItemSalesTax, __ItemSalesTax_Eve
 	/// different member at run time, and the compiler reports nothing.
 	/// </summary>
 	[global::System.Runtime.InteropServices.DispId(1745027088)]
-	public virtual extern bool IsActive
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		get;
-		// The setter parameter is marked In and Out only to mirror the COM signature. The value is
-		// still passed by value from C#.
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern bool get_IsActive();
+	// The setter parameter is marked In and Out only to mirror the COM signature. The value is
+	// still passed by value from C#.
+	[global::System.Runtime.InteropServices.DispId(1745027088)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_IsActive([In, Out] ref bool p0);
 
 	[global::System.Runtime.InteropServices.DispId(1745027082)]
-	public virtual extern int ID
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern int get_ID();
+	[global::System.Runtime.InteropServices.DispId(1745027082)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_ID([In, Out] ref int p0);
 
 	[global::System.Runtime.InteropServices.DispId(1745027081)]
-	public virtual extern string Name
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		[param: MarshalAs(UnmanagedType.BStr)]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	[return: MarshalAs(UnmanagedType.BStr)]
+	public virtual extern string get_Name();
+	[global::System.Runtime.InteropServices.DispId(1745027081)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_Name([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
 
 	[global::System.Runtime.InteropServices.DispId(1745027080)]
-	public virtual extern string Description
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		[param: MarshalAs(UnmanagedType.BStr)]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	[return: MarshalAs(UnmanagedType.BStr)]
+	public virtual extern string get_Description();
+	[global::System.Runtime.InteropServices.DispId(1745027080)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_Description([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
 
 	/// <summary>
 	/// Stored as a double, so a rate compared or summed here carries floating point rounding.
 	/// </summary>
 	[global::System.Runtime.InteropServices.DispId(1745027077)]
-	public virtual extern double TaxRate
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern double get_TaxRate();
+	[global::System.Runtime.InteropServices.DispId(1745027077)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_TaxRate([In, Out] ref double p0);
 
 	[global::System.Runtime.InteropServices.DispId(1745027076)]
-	public virtual extern int Vendor
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern int get_Vendor();
+	[global::System.Runtime.InteropServices.DispId(1745027076)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_Vendor([In, Out] ref int p0);
 
 	[global::System.Runtime.InteropServices.DispId(1745027075)]
-	public virtual extern string VendorListID
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		[param: MarshalAs(UnmanagedType.BStr)]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	[return: MarshalAs(UnmanagedType.BStr)]
+	public virtual extern string get_VendorListID();
+	[global::System.Runtime.InteropServices.DispId(1745027075)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_VendorListID([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
 
 	[global::System.Runtime.InteropServices.DispId(1745027072)]
-	public virtual extern string Parent
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		[param: MarshalAs(UnmanagedType.BStr)]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	[return: MarshalAs(UnmanagedType.BStr)]
+	public virtual extern string get_Parent();
+	[global::System.Runtime.InteropServices.DispId(1745027072)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_Parent([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
 
 	[global::System.Runtime.InteropServices.DispId(1610809362)]
 	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -152,4 +116,10 @@ public class ItemSalesTaxClass : _ItemSalesTax, ItemSalesTax, __ItemSalesTax_Eve
 	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	public virtual extern ItemSalesTax Load([In][Out] ref short ID, [In][Out][Optional][MarshalAs(UnmanagedType.IDispatch)][IDispatchConstant] ref object Reload, [In][Out][Optional][DefaultParameterValue(false)] ref bool DoNotCloseConnection, [In][Out][Optional][DefaultParameterValue(true)] ref bool LoadAddresses);
+
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void add_ActivityMessage(__ItemSalesTax_ActivityMessageEventHandler handler);
+
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void remove_ActivityMessage(__ItemSalesTax_ActivityMessageEventHandler handler);
 }

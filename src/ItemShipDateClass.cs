@@ -31,63 +31,42 @@ public class ItemShipDateClass : _ItemShipDate, ItemShipDate
 	public virtual extern void set_CustomField([In][Out][MarshalAs(UnmanagedType.BStr)] ref string FieldName, [In][Out][MarshalAs(UnmanagedType.Struct)] ref object value);
 
 	[global::System.Runtime.InteropServices.DispId(1745027080)]
-	public virtual extern ItemShipTos ShipToAddr
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[return: MarshalAs(UnmanagedType.Interface)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		[param: MarshalAs(UnmanagedType.Interface)]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	[return: MarshalAs(UnmanagedType.Interface)]
+	public virtual extern ItemShipTos get_ShipToAddr();
+	[global::System.Runtime.InteropServices.DispId(1745027080)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_ShipToAddr([In, Out, MarshalAs(UnmanagedType.Interface)] ref ItemShipTos p0);
 
 	[global::System.Runtime.InteropServices.DispId(1745027079)]
-	public virtual extern DateTime ShipDate
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern DateTime get_ShipDate();
+	[global::System.Runtime.InteropServices.DispId(1745027079)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_ShipDate([In, Out] ref DateTime p0);
 
 	/// <summary>
 	/// The setter is declared before the getter. The order does not change dispatch, because each
 	/// accessor resolves by DispId.
 	/// </summary>
 	[global::System.Runtime.InteropServices.DispId(1745027077)]
-	public virtual extern double QtyOrdered
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		set;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		get;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_QtyOrdered([In, Out] ref double p0);
+	[global::System.Runtime.InteropServices.DispId(1745027077)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern double get_QtyOrdered();
 
 	[global::System.Runtime.InteropServices.DispId(1745027074)]
-	public virtual extern double KitQty
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern double get_KitQty();
+	[global::System.Runtime.InteropServices.DispId(1745027074)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_KitQty([In, Out] ref double p0);
 
 	[global::System.Runtime.InteropServices.DispId(1745027073)]
-	public virtual extern double Allocated
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern double get_Allocated();
+	[global::System.Runtime.InteropServices.DispId(1745027073)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_Allocated([In, Out] ref double p0);
 }

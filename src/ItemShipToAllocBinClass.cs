@@ -14,39 +14,26 @@ namespace BelraRia;
 public class ItemShipToAllocBinClass : _ItemShipToAllocBin, ItemShipToAllocBin
 {
 	[global::System.Runtime.InteropServices.DispId(1745027076)]
-	public virtual extern ItemShipToAllocLots Lots
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[return: MarshalAs(UnmanagedType.Interface)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		[param: MarshalAs(UnmanagedType.Interface)]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	[return: MarshalAs(UnmanagedType.Interface)]
+	public virtual extern ItemShipToAllocLots get_Lots();
+	[global::System.Runtime.InteropServices.DispId(1745027076)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_Lots([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref ItemShipToAllocLots p0);
 
 	[global::System.Runtime.InteropServices.DispId(1745027075)]
-	public virtual extern int BinID
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern int get_BinID();
+	[global::System.Runtime.InteropServices.DispId(1745027075)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_BinID([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
 
 	[global::System.Runtime.InteropServices.DispId(1745027073)]
-	public virtual extern double Quantity
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern double get_Quantity();
+	[global::System.Runtime.InteropServices.DispId(1745027073)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_Quantity([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
 
 	/// <summary>
 	/// Copies into the object the caller passes. That target must already exist, because it is

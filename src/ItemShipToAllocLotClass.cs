@@ -13,28 +13,19 @@ namespace BelraRia;
 public class ItemShipToAllocLotClass : _ItemShipToAllocLot, ItemShipToAllocLot
 {
 	[global::System.Runtime.InteropServices.DispId(1745027077)]
-	public virtual extern double Quantity
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern double get_Quantity();
+	[global::System.Runtime.InteropServices.DispId(1745027077)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_Quantity([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
 
 	[global::System.Runtime.InteropServices.DispId(1745027075)]
-	public virtual extern string Comment
-	{
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[return: MarshalAs(UnmanagedType.BStr)]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[param: In]
-		[param: Out]
-		[param: MarshalAs(UnmanagedType.BStr)]
-		set;
-	}
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	[return: MarshalAs(UnmanagedType.BStr)]
+	public virtual extern string get_Comment();
+	[global::System.Runtime.InteropServices.DispId(1745027075)]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	public virtual extern void set_Comment([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
 
 	/// <summary>
 	/// Copies into the lot object the caller supplies, passed by ref as an interface.

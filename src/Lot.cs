@@ -139,4 +139,14 @@ namespace BelraRia {
         [return: MarshalAs(UnmanagedType.Struct)]
         object ReplaceItem([In, Out, MarshalAs(UnmanagedType.Struct)] ref object OldValue, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object NewValue);
     }
+
+    /// <summary>
+    /// Managed face of the COM coclass, so `new Lot()` creates a LotClass through the CoClass
+    /// attribute.
+    /// </summary>
+    [ComImport, Guid("D88FCC92-9E34-4B51-AB6F-392454FEE473"), CoClass(typeof(LotClass))]
+    [TypeLibType(2)]
+    public interface Lot : _Lot
+    {
+    }
 }

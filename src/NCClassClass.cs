@@ -72,5 +72,9 @@ namespace BelraRia
 		[DispId((int)(0x60030014))]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern NCClass Load([In, Out] ref short ID, [In, Out, Optional, MarshalAs(UnmanagedType.IDispatch), IDispatchConstant] ref object Reload, [In, Out, Optional, DefaultParameterValue(false)] ref bool DoNotCloseConnection, [In, Out, Optional, DefaultParameterValue(true)] ref bool LoadAddresses);
+
+		public virtual extern void add_ActivityMessage(__NCClass_ActivityMessageEventHandler handler);
+
+		public virtual extern void remove_ActivityMessage(__NCClass_ActivityMessageEventHandler handler);
 	}
 }

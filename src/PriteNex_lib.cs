@@ -15,36 +15,33 @@ namespace BelraRia {
         /// DispIds must match the type library exactly, because late-bound callers dispatch by
         /// number, not by name.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(1745027084)]
-        public virtual extern bool IsSubLevel { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027084)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027084)] set; }
-        [System.Runtime.InteropServices.DispId(1745027082)]
-        public virtual extern string Name {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027082)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027082)]
-            set;
-        }
-        [System.Runtime.InteropServices.DispId(1745027081)]
-        public virtual extern string AccountType {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027081)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027081)]
-            set;
-        }
-        [System.Runtime.InteropServices.DispId(1745027079)]
-        public virtual extern string Parent {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027079)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027079)]
-            set;
-        }
-        [System.Runtime.InteropServices.DispId(1745027077)]
-        public virtual extern bool IsActive { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027077)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027077)] set; }
-        [System.Runtime.InteropServices.DispId(1745027072)]
-        public virtual extern int ID { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027072)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027072)] set; }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027084)]
+        public virtual extern bool get_IsSubLevel();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027084)]
+        public virtual extern void set_IsSubLevel([In, Out] ref bool value);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027082)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_Name();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027082)]
+        public virtual extern void set_Name([In, Out, MarshalAs(UnmanagedType.BStr)] ref string value);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027081)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_AccountType();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027081)]
+        public virtual extern void set_AccountType([In, Out, MarshalAs(UnmanagedType.BStr)] ref string value);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027079)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_Parent();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027079)]
+        public virtual extern void set_Parent([In, Out, MarshalAs(UnmanagedType.BStr)] ref string value);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027077)]
+        public virtual extern bool get_IsActive();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027077)]
+        public virtual extern void set_IsActive([In, Out] ref bool value);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027072)]
+        public virtual extern int get_ID();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027072)]
+        public virtual extern void set_ID([In, Out] ref int value);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610809357)]
         public virtual extern bool HasChildren();
@@ -64,6 +61,12 @@ namespace BelraRia {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610809364)]
         public virtual extern Array GetMembers();
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__Account_ActivityMessageEventHandler handler);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__Account_ActivityMessageEventHandler handler);
     }
     /// <summary>
     /// Exposes no event source interface, unlike AccountClass, so it raises no events to .NET.
@@ -72,9 +75,13 @@ namespace BelraRia {
     [System.Runtime.InteropServices.Guid("7DB3AC3F-38F8-44BA-B8C1-18BABEE57977")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AdditionalFeeClass : _AdditionalFee, AdditionalFee {
-        [System.Runtime.InteropServices.DispId(1745027080)]
-        public virtual extern int ID { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027080)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027080)] set; }
-        [System.Runtime.InteropServices.DispId(1745027078)]
-        public virtual extern int SalesTaxCodeRef { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027078)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027078)] set; }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027080)]
+        public virtual extern int get_ID();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027080)]
+        public virtual extern void set_ID([In, Out] ref int value);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027078)]
+        public virtual extern int get_SalesTaxCodeRef();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1745027078)]
+        public virtual extern void set_SalesTaxCodeRef([In, Out] ref int value);
     }
 }

@@ -19,62 +19,37 @@ namespace BelraRia
 		/// wrong COM member.
 		/// </summary>
 		[DispId(1745027076)]
-		public extern virtual double Cost
-		{
-			[DispId(1745027076)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			// The setter value is marshalled In/Out, so the COM side may write back to the value
-			// passed.
-			[DispId(1745027076)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual double get_Cost();
+		// The setter value is marshalled In/Out, so the COM side may write back to the value
+		// passed.
+		[DispId(1745027076)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_Cost([In, Out] ref double p0);
 
 		[DispId(1745027075)]
-		public extern virtual int VendorID
-		{
-			[DispId(1745027075)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027075)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual int get_VendorID();
+		[DispId(1745027075)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_VendorID([In, Out] ref int p0);
 
 		/// <summary>
 		/// Part number travels as a BSTR in both directions.
 		/// </summary>
 		[DispId(1745027074)]
-		public extern virtual string PartNo
-		{
-			[DispId(1745027074)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			get;
-			[DispId(1745027074)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public extern virtual string get_PartNo();
+		[DispId(1745027074)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_PartNo([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
 
 		[DispId(1745027073)]
-		public extern virtual bool Selected
-		{
-			[DispId(1745027073)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027073)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual bool get_Selected();
+		[DispId(1745027073)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_Selected([In, Out] ref bool p0);
 	}
 }

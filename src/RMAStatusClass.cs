@@ -42,101 +42,58 @@ namespace BelraRia
 		public extern virtual RMAStatus AddNew();
 
 		[DispId(1745027080)]
-		public extern virtual bool IsActive
-		{
-			[DispId(1745027080)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027080)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual bool get_IsActive();
+		[DispId(1745027080)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_IsActive([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool p0);
 
 		[DispId(1745027078)]
-		public extern virtual bool IsSystem
-		{
-			[DispId(1745027078)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027078)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual bool get_IsSystem();
+		[DispId(1745027078)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_IsSystem([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool p0);
 
 		[DispId(1745027077)]
-		public extern virtual int ID
-		{
-			[DispId(1745027077)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027077)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual int get_ID();
+		[DispId(1745027077)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_ID([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int p0);
 
 		[DispId(1745027076)]
-		public extern virtual string Name
-		{
-			[DispId(1745027076)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			get;
-			[DispId(1745027076)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public extern virtual string get_Name();
+		[DispId(1745027076)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_Name([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
 
 		[DispId(1745027075)]
-		public extern virtual bool IsDefault
-		{
-			[DispId(1745027075)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027075)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual bool get_IsDefault();
+		[DispId(1745027075)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_IsDefault([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool p0);
 
 		[DispId(1745027074)]
-		public extern virtual bool IsApproved
-		{
-			[DispId(1745027074)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027074)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual bool get_IsApproved();
+		[DispId(1745027074)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_IsApproved([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool p0);
 
 		/// <summary>
 		/// Getter and setter share one dispatch ID; the ID, not the property name, decides which
 		/// COM member runs.
 		/// </summary>
 		[DispId(1745027073)]
-		public extern virtual bool HasChanges
-		{
-			[DispId(1745027073)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027073)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual bool get_HasChanges();
+		[DispId(1745027073)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_HasChanges([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool p0);
 
 		/// <summary>
 		/// Dispatch IDs starting 1610809 are methods and 1745027 are properties; both ranges must

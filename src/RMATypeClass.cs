@@ -21,92 +21,55 @@ namespace BelraRia
 		public extern virtual RMAType AddNew();
 
 		[DispId(1745027078)]
-		public extern virtual bool IsActive
-		{
-			[DispId(1745027078)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027078)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual bool get_IsActive();
+		[DispId(1745027078)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_IsActive([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool p0);
 
 		[DispId(1745027077)]
-		public extern virtual bool IsDefault
-		{
-			[DispId(1745027077)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027077)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual bool get_IsDefault();
+		[DispId(1745027077)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_IsDefault([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool p0);
 
 		[DispId(1745027076)]
-		public extern virtual int ID
-		{
-			[DispId(1745027076)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027076)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual int get_ID();
+		[DispId(1745027076)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_ID([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int p0);
 
 		[DispId(1745027075)]
-		public extern virtual string Name
-		{
-			[DispId(1745027075)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			get;
-			[DispId(1745027075)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public extern virtual string get_Name();
+		[DispId(1745027075)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_Name([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
 
 		/// <summary>
 		/// The RepairType value is exchanged with the COM library as is, so its member values must
 		/// match there.
 		/// </summary>
 		[DispId(1745027074)]
-		public extern virtual RepairType RepairType
-		{
-			[DispId(1745027074)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027074)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual RepairType get_RepairType();
+		[DispId(1745027074)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_RepairType([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref RepairType p0);
 
 		/// <summary>
 		/// Shares a dispatch ID with the status class's HasChanges, but the IDs are scoped per
 		/// interface.
 		/// </summary>
 		[DispId(1745027073)]
-		public extern virtual bool HasChanges
-		{
-			[DispId(1745027073)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			get;
-			[DispId(1745027073)]
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual bool get_HasChanges();
+		[DispId(1745027073)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public extern virtual void set_HasChanges([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool p0);
 
 		[DispId(1610809352)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

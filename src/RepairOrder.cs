@@ -279,7 +279,17 @@ internal sealed partial class __RepairOrder_EventProvider : __RepairOrder_Event,
     /// </summary>
     public void Dispose()
     {
-        Finalize();
+        GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         global::System.GC.SuppressFinalize(obj: this);
     }
+}
+
+/// <summary>
+/// Managed face of the COM coclass, so `new RepairOrder()` creates a RepairOrderClass through the CoClass
+/// attribute. Its events are added through __RepairOrder_Event.
+/// </summary>
+[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("AAEBCC51-F86C-51F0-AE88-9F33C505FC1D"), System.Runtime.InteropServices.CoClass(typeof(RepairOrderClass))]
+[System.Runtime.InteropServices.TypeLibType(2)]
+public interface RepairOrder : _RepairOrder, __RepairOrder_Event
+{
 }

@@ -344,5 +344,17 @@ namespace BelraRia {
         [DispId(1610809434)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void RecordInLedger();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ActivityMessage(__RepairOrder_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ActivityMessage(__RepairOrder_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_CustomerPriceLevelChanged(__RepairOrder_CustomerPriceLevelChangedEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_CustomerPriceLevelChanged(__RepairOrder_CustomerPriceLevelChangedEventHandler handler);
     }
 }

@@ -182,7 +182,17 @@ internal sealed partial class __SalesRep_EventProvider : BelraRia.__SalesRep_Eve
     /// </summary>
     public void Dispose()
     {
-        Finalize();
+        GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         global::System.GC.SuppressFinalize(obj: this);
     }
+}
+
+/// <summary>
+/// Managed face of the COM coclass, so `new SalesRep()` creates a SalesRepClass through the CoClass
+/// attribute. Its events are added through __SalesRep_Event.
+/// </summary>
+[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("ACCC602D-8336-41A8-BD61-233D4640A365"), System.Runtime.InteropServices.CoClass(typeof(SalesRepClass))]
+[System.Runtime.InteropServices.TypeLibType(2)]
+public interface SalesRep : _SalesRep, __SalesRep_Event
+{
 }

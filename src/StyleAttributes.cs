@@ -122,4 +122,14 @@ namespace BelraRia
         [SpecialName, DispId(0x68020001), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_HasChanged([In, Out] ref bool p0);
     }
+
+    /// <summary>
+    /// Managed face of the COM coclass, so `new StyleAttributes()` creates a StyleAttributesClass
+    /// through the CoClass attribute.
+    /// </summary>
+    [ComImport, Guid("6CDC0A41-A35E-4033-B06C-3A9563AA47A5"), CoClass(typeof(StyleAttributesClass))]
+    [TypeLibType(2)]
+    public interface StyleAttributes : _StyleAttributes
+    {
+    }
 }

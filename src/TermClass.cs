@@ -93,5 +93,9 @@ namespace BelraRia {
         public virtual extern void Save();
         [DispId(1610809368)]
         public virtual extern void AddQBTerm();
+
+        public virtual extern void add_ActivityMessage(__Term_ActivityMessageEventHandler handler);
+
+        public virtual extern void remove_ActivityMessage(__Term_ActivityMessageEventHandler handler);
     }
 }

@@ -311,5 +311,11 @@ namespace BelraRia
         [DispId(1745027074)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_CustomField([In, Out, MarshalAs(UnmanagedType.BStr)] ref string FieldName, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object p1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__Vendor_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__Vendor_ActivityMessageEventHandler handler);
     }
 }

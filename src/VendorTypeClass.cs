@@ -69,5 +69,11 @@ namespace BelraRia
         [DispId(1610809360)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool HasChildren();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__VendorType_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__VendorType_ActivityMessageEventHandler handler);
     }
 }

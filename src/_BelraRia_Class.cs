@@ -29,20 +29,30 @@ namespace BelraRia
     /// DispIds on properties must match both the property attribute and each accessor; a mismatch
     /// sends calls to a different member.
     /// </summary>
-    [DispId(1745027077)]
-    int Counter { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027077)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027077)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027077)]
+    int get_Counter();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027077)]
+    void set_Counter([In][Out] ref int p0);
 
-    [DispId(1745027076)]
-    short TranTypeID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027076)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027076)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027076)]
+    short get_TranTypeID();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027076)]
+    void set_TranTypeID([In][Out] ref short p0);
 
-    [DispId(1745027075)]
-    int DocNo { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027075)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027075)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027075)]
+    int get_DocNo();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027075)]
+    void set_DocNo([In][Out] ref int p0);
 
-    [DispId(1745027074)]
-    int LineNo { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027074)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027074)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027074)]
+    int get_LineNo();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027074)]
+    void set_LineNo([In][Out] ref int p0);
 
-    [DispId(1745027072)]
-    bool HasChanged { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027072)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027072)]
+    bool get_HasChanged();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027072)]
+    void set_HasChanged([In][Out] ref bool p0);
 
     [DispId(1610809363)]
     [return: MarshalAs(UnmanagedType.Interface)]
@@ -64,34 +74,51 @@ namespace BelraRia
     /// This property lists set before get; accessor order here does not affect binding, because
     /// calls go by DispId.
     /// </summary>
-    [DispId(1745027083)]
-    int CostingItemID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027083)] set; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027083)] get; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027083)]
+    void set_CostingItemID([In][Out] ref int p0);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027083)]
+    int get_CostingItemID();
 
-    [DispId(1745027082)]
-    int CategoryId { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027082)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027082)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027082)]
+    int get_CategoryId();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027082)]
+    void set_CategoryId([In][Out] ref int p0);
 
     /// <summary>
     /// NameID travels as a VARIANT and is exposed as object, so it can carry types other than an
     /// integer, including an empty value.
     /// </summary>
-    [DispId(1745027081)]
-    object NameID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027081)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027081)] [param: In] [param: Out] [param: MarshalAs(UnmanagedType.Struct)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027081)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object get_NameID();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027081)]
+    void set_NameID([In][Out][MarshalAs(UnmanagedType.Struct)] ref object p0);
 
-    [DispId(1745027080)]
-    DateTime StartDt { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027080)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027080)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027080)]
+    DateTime get_StartDt();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027080)]
+    void set_StartDt([In][Out] ref DateTime p0);
 
     /// <summary>
     /// EndDt is a VARIANT while StartDt is a DateTime; callers must read EndDt as object and check
     /// what it holds before converting it.
     /// </summary>
-    [DispId(1745027079)]
-    object EndDt { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027079)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027079)] [param: In] [param: Out] [param: MarshalAs(UnmanagedType.Struct)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027079)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object get_EndDt();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027079)]
+    void set_EndDt([In][Out][MarshalAs(UnmanagedType.Struct)] ref object p0);
 
-    [DispId(1745027078)]
-    string Comment { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027078)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027078)] [param: In] [param: Out] [param: MarshalAs(UnmanagedType.BStr)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027078)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_Comment();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027078)]
+    void set_Comment([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
 
-    [DispId(1745027072)]
-    bool HasChanged { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027072)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027072)]
+    bool get_HasChanged();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027072)]
+    void set_HasChanged([In][Out] ref bool p0);
   }
 
   [Guid("EA71014B-7456-4DEB-A95C-DF21A525A105")]
@@ -103,14 +130,21 @@ namespace BelraRia
     [return: MarshalAs(UnmanagedType.Interface)]
     Atribute AddNew();
 
-    [DispId(1745027078)]
-    string Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027078)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027078)] [param: In] [param: Out] [param: MarshalAs(UnmanagedType.BStr)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027078)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_Name();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027078)]
+    void set_Name([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
 
-    [DispId(1745027076)]
-    bool HasChanged { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027076)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027076)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027076)]
+    bool get_HasChanged();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027076)]
+    void set_HasChanged([In][Out] ref bool p0);
 
-    [DispId(1745027072)]
-    bool IsActive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027072)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027072)]
+    bool get_IsActive();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027072)]
+    void set_IsActive([In][Out] ref bool p0);
 
     /// <summary>
     /// DoNotCloseConnection defaults to false when omitted, and because it is passed by reference
@@ -129,14 +163,23 @@ namespace BelraRia
   [ComImport]
   public interface _Attachment
   {
-    [DispId(1745027079)]
-    string FileGuid { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027079)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027079)] [param: In] [param: Out] [param: MarshalAs(UnmanagedType.BStr)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027079)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_FileGuid();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027079)]
+    void set_FileGuid([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
 
-    [DispId(1745027077)]
-    string Path { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027077)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027077)] [param: In] [param: Out] [param: MarshalAs(UnmanagedType.BStr)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027077)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_Path();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027077)]
+    void set_Path([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
 
-    [DispId(1745027074)]
-    string Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027074)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027074)] [param: In] [param: Out] [param: MarshalAs(UnmanagedType.BStr)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027074)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_Name();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027074)]
+    void set_Name([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
   }
 
   [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -191,14 +234,22 @@ namespace BelraRia
   [ComImport]
   public interface _AttributeSelection
   {
-    [DispId(1745027079)]
-    bool IsActive { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027079)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027079)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027079)]
+    bool get_IsActive();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027079)]
+    void set_IsActive([In][Out] ref bool p0);
 
-    [DispId(1745027076)]
-    string Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027076)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027076)] [param: In] [param: Out] [param: MarshalAs(UnmanagedType.BStr)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027076)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_Name();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027076)]
+    void set_Name([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
 
-    [DispId(1745027075)]
-    string Abbreviation { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027075)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027075)] [param: In] [param: Out] [param: MarshalAs(UnmanagedType.BStr)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027075)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_Abbreviation();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027075)]
+    void set_Abbreviation([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
   }
 
   [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -315,7 +366,9 @@ namespace BelraRia
     /// <summary>
     /// The allocated quantity is a double, so fractional quantities pass through without rounding.
     /// </summary>
-    [DispId(1745027074)]
-    double QtyAllocated { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027074)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027074)] set; }
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027074)]
+    double get_QtyAllocated();
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027074)]
+    void set_QtyAllocated([In] [Out] ref double pRetVal);
   }
 }

@@ -13,29 +13,19 @@ namespace BelraRia {
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Deps : IEnumerable {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027083)]
-        bool UpdateQty {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027083)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027083)]
-            [param: In]
-            [param: Out]
-            set;
-        }
+        bool get_UpdateQty();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027083)]
+        void set_UpdateQty([In, Out] ref bool p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027082)]
-        bool UpdateSO {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027082)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027082)]
-            [param: In]
-            [param: Out]
-            set;
-        }
+        bool get_UpdateSO();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027082)]
+        void set_UpdateSO([In, Out] ref bool p0);
 
         /// <summary>
         /// DispId -4 is the standard enumerator id. The custom marshaler wraps the server's

@@ -20,85 +20,54 @@ namespace BelraRia {
         [return: MarshalAs(UnmanagedType.Interface)]
         Discount AddNew();
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027088)]
-        bool IsActive {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027088)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027088)]
-            [param: In]
-            [param: Out]
-            set;
-        }
+        bool get_IsActive();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027088)]
+        void set_IsActive([In, Out] ref bool p0);
 
         /// <summary>
         /// A plain 32-bit integer on both sides. Values are limited to the int range.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027085)]
-        int ID {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027085)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027085)]
-            [param: In]
-            [param: Out]
-            set;
-        }
+        int get_ID();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027085)]
+        void set_ID([In, Out] ref int p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027084)]
-        int SalesTaxCodeRef {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027084)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027084)]
-            [param: In]
-            [param: Out]
-            set;
-        }
+        int get_SalesTaxCodeRef();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027084)]
+        void set_SalesTaxCodeRef([In, Out] ref int p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027078)]
-        int AccountID {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027078)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027078)]
-            [param: In]
-            [param: Out]
-            set;
-        }
+        int get_AccountID();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027078)]
+        void set_AccountID([In, Out] ref int p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027077)]
-        string Name {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(1745027077)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027077)]
-            [param: In]
-            [param: Out]
-            [param: MarshalAs(UnmanagedType.BStr)]
-            set;
-        }
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_Name();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027077)]
+        void set_Name([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
 
         /// <summary>
         /// A double, so fractional percentages such as 2.5 pass through without rounding.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027076)]
-        double Percentage {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027076)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027076)]
-            [param: In]
-            [param: Out]
-            set;
-        }
+        double get_Percentage();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027076)]
+        void set_Percentage([In, Out] ref double p0);
 
         /// <summary>
         /// The call takes no arguments and returns void. Any failure on the server side reaches the

@@ -273,7 +273,7 @@ internal sealed partial class __Application_EventProvider: BelraRia.__Applicatio
     /// </summary>
     public void Dispose()
     {
-        Finalize();
+        GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         GC.SuppressFinalize(this);
     }
 

@@ -109,7 +109,7 @@ internal sealed partial class __Count_EventProvider: BelraRia.__Count_Event, IDi
     /// </summary>
     public void Dispose()
     {
-        Finalize();
+        GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         GC.SuppressFinalize(this);
     }
 

@@ -101,7 +101,7 @@ internal sealed partial class __CustomerType_EventProvider: BelraRia.__CustomerT
     /// </summary>
     public void Dispose()
     {
-        Finalize();
+        GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         GC.SuppressFinalize(this);
     }
 

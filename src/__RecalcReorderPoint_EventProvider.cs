@@ -102,7 +102,7 @@ internal sealed partial class __RecalcReorderPoint_EventProvider: BelraRia.__Rec
     /// </summary>
     public void Dispose()
     {
-        Finalize();
+        GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         GC.SuppressFinalize(this);
     }
 

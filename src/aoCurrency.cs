@@ -179,7 +179,17 @@ internal sealed partial class __aoCurrency_EventProvider : __aoCurrency_Event, S
     /// </summary>
     public void Dispose()
     {
-        Finalize();
+        GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         global::System.GC.SuppressFinalize(obj: this);
     }
+}
+
+/// <summary>
+/// Managed face of the COM coclass, so `new aoCurrency()` creates a aoCurrencyClass through the CoClass
+/// attribute. Its events are added through __aoCurrency_Event.
+/// </summary>
+[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("17A1E301-32B2-442A-8ED0-2ABAE645A877"), System.Runtime.InteropServices.CoClass(typeof(aoCurrencyClass))]
+[System.Runtime.InteropServices.TypeLibType(2)]
+public interface aoCurrency : _aoCurrency, __aoCurrency_Event
+{
 }

@@ -130,5 +130,11 @@ namespace BelraRia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809366)]
         public virtual extern void AddQBCurrency([In(), Out(), Optional(), DefaultParameterValue("Add"), MarshalAs(UnmanagedType.BStr)] ref string sAction);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActivityMessage(__aoCurrency_ActivityMessageEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActivityMessage(__aoCurrency_ActivityMessageEventHandler handler);
     }
 }
