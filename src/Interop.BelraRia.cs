@@ -201,8 +201,8 @@ namespace BelraRia
 
         public void Dispose()
         {
-            // Dispose calls Finalize, which is declared in another part of this partial class,
-            // then suppresses the finalizer so that cleanup runs only once per provider.
+            // Dispose runs the finalizer, declared in another part of this partial class, through
+            // reflection (C# refuses a direct call), then suppresses the finalizer so that cleanup runs only once per provider.
             GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }

@@ -21,8 +21,8 @@ public class ItemSalesTaxClass : _ItemSalesTax, ItemSalesTax, __ItemSalesTax_Eve
 	[global::System.Runtime.InteropServices.DispId(1745027088)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	public virtual extern bool get_IsActive();
-	// The setter parameter is marked In and Out only to mirror the COM signature. The value is
-	// still passed by value from C#.
+	// The setter parameter is marked In and Out to mirror the COM signature, and the value is
+	// passed by reference.
 	[global::System.Runtime.InteropServices.DispId(1745027088)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	public virtual extern void set_IsActive([In, Out] ref bool p0);

@@ -26,8 +26,7 @@ namespace BelraRia
     bool DeleteTime([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Key);
 
     /// <summary>
-    /// DispIds on properties must match both the property attribute and each accessor; a mismatch
-    /// sends calls to a different member.
+    /// A getter and its setter share one DispId; a mismatch sends calls to a different member.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027077)]
     int get_Counter();
@@ -71,8 +70,7 @@ namespace BelraRia
   public interface _AssignProcessTime
   {
     /// <summary>
-    /// This property lists set before get; accessor order here does not affect binding, because
-    /// calls go by DispId.
+    /// The setter is listed before the getter here; both share one DispId.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027083)]
     void set_CostingItemID([In][Out] ref int p0);

@@ -268,8 +268,8 @@ internal sealed partial class __Application_EventProvider: BelraRia.__Applicatio
         m_ConnectionPointContainer = (IConnectionPointContainer) container;
     }
     /// <summary>
-    /// Finalize is called directly, then SuppressFinalize keeps the GC from calling it a second
-    /// time.
+    /// Finalize is run through reflection, then SuppressFinalize keeps the GC from calling it a
+    /// second time.
     /// </summary>
     public void Dispose()
     {

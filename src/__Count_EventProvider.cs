@@ -104,8 +104,8 @@ internal sealed partial class __Count_EventProvider: BelraRia.__Count_Event, IDi
         m_ConnectionPointContainer = (IConnectionPointContainer) container;
     }
     /// <summary>
-    /// Finalize is the protected Object method, called directly here; SuppressFinalize then keeps
-    /// the GC from running it again.
+    /// Finalize is the protected finalizer, run here through reflection; SuppressFinalize then
+    /// keeps the GC from running it again.
     /// </summary>
     public void Dispose()
     {

@@ -97,7 +97,7 @@ internal sealed partial class __CustomerType_EventProvider: BelraRia.__CustomerT
         m_ConnectionPointContainer = (IConnectionPointContainer) container;
     }
     /// <summary>
-    /// Finalize is called directly, then suppressed so the GC does not run it again.
+    /// Finalize is run through reflection, then suppressed so the GC does not run it again.
     /// </summary>
     public void Dispose()
     {

@@ -97,7 +97,7 @@ internal sealed partial class __NCClass_EventProvider: BelraRia.__NCClass_Event,
         m_ConnectionPointContainer = (IConnectionPointContainer) container;
     }
     /// <summary>
-    /// Calls Finalize directly, then suppresses finalization so it does not run again.
+    /// Runs Finalize through reflection, then suppresses finalization so it does not run again.
     /// </summary>
     public void Dispose()
     {

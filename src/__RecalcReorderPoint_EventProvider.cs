@@ -98,7 +98,7 @@ internal sealed partial class __RecalcReorderPoint_EventProvider: BelraRia.__Rec
         m_ConnectionPointContainer = (IConnectionPointContainer) container;
     }
     /// <summary>
-    /// Finalize is called directly and then suppressed so it runs only once.
+    /// Finalize is run through reflection and then suppressed so it runs only once.
     /// </summary>
     public void Dispose()
     {

@@ -97,7 +97,7 @@ internal sealed partial class __Term_EventProvider: BelraRia.__Term_Event, IDisp
         m_ConnectionPointContainer = (IConnectionPointContainer) container;
     }
     /// <summary>
-    /// Calls Finalize directly, then suppresses the GC's own finalizer call.
+    /// Runs Finalize through reflection, then suppresses the GC's own finalizer call.
     /// </summary>
     public void Dispose()
     {
