@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new Addresses()` creates a AddressesClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new Addresses()` creates an AddressesClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("4AFBC3EB-4A38-4DFE-B563-E4DB3CC6FD4B"), CoClass(typeof(AddressesClass))]

@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new AvailableLots()` creates a AvailableLotsClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new AvailableLots()` creates an AvailableLotsClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("7D89D608-A70D-4BDA-BD70-41A7D792EDA0"), CoClass(typeof(AvailableLotsClass))]

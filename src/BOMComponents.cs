@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new BOMComponents()` creates a BOMComponentsClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new BOMComponents()` creates a BOMComponentsClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("8F326C60-50B1-4579-ADA7-ED8A1BC29372"), CoClass(typeof(BOMComponentsClass))]

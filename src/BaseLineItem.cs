@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new BaseLineItem()` creates a BaseLineItemClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new BaseLineItem()` creates a BaseLineItemClass
+    /// through the CoClass attribute.
     /// </summary>
     [ComImport, Guid("92721881-E703-4C60-8056-49F015109EC7"), CoClass(typeof(BaseLineItemClass))]
     [TypeLibType(2)]

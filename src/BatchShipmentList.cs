@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new BatchShipmentList()` creates a BatchShipmentListClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new BatchShipmentList()` creates a BatchShipmentListClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("B7537C15-C0E8-4FCF-BD39-E65DFEC47759"), CoClass(typeof(BatchShipmentListClass))]

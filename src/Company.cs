@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new Company()` creates a CompanyClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new Company()` creates a CompanyClass
+    /// through the CoClass attribute.
     /// Its events are added through __Company_Event.
     /// </summary>
     [ComImport, Guid("C82DA558-EC4F-426A-88A0-7B9B4F86DA60"), CoClass(typeof(CompanyClass))]

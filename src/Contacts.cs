@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new Contacts()` creates a ContactsClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new Contacts()` creates a ContactsClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("1E7E2C80-59FA-4F0B-BE9B-897F39235770"), CoClass(typeof(ContactsClass))]

@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new Dep()` creates a DepClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new Dep()` creates a DepClass
+    /// through the CoClass attribute.
     /// </summary>
     [ComImport, Guid("759DE2A5-FFFB-4928-94F5-EC45ECB4712A"), CoClass(typeof(DepClass))]
     [TypeLibType(2)]

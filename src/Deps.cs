@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new Deps()` creates a DepsClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new Deps()` creates a DepsClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("C744E486-2175-48A2-84AD-945A90B236A5"), CoClass(typeof(DepsClass))]

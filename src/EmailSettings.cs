@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new EmailSettings()` creates a EmailSettingsClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new EmailSettings()` creates an EmailSettingsClass
+    /// through the CoClass attribute.
     /// </summary>
     [ComImport, Guid("D40D6753-165D-4029-ABEB-077063C97750"), CoClass(typeof(EmailSettingsClass))]
     [TypeLibType(2)]

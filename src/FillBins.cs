@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new FillBins()` creates a FillBinsClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new FillBins()` creates a FillBinsClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("CADD152A-1F76-4982-9F40-5E2C05A0C8C8"), CoClass(typeof(FillBinsClass))]

@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new FillLineItems()` creates a FillLineItemsClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new FillLineItems()` creates a FillLineItemsClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("BBB59601-2E64-4581-B3CC-B63056C1CCCC"), CoClass(typeof(FillLineItemsClass))]

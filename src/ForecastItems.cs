@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new ForecastItems()` creates a ForecastItemsClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new ForecastItems()` creates a ForecastItemsClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("700B9F5A-3CEC-41B5-9301-FBADA7E42727"), CoClass(typeof(ForecastItemsClass))]

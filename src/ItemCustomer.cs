@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new ItemCustomer()` creates a ItemCustomerClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new ItemCustomer()` creates an ItemCustomerClass
+    /// through the CoClass attribute.
     /// </summary>
     [ComImport, Guid("A3A7DA30-0695-426D-BBAC-355689EA875E"), CoClass(typeof(ItemCustomerClass))]
     [TypeLibType(2)]

@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new ItemCustomers()` creates a ItemCustomersClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new ItemCustomers()` creates an ItemCustomersClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("7B5F7B11-A258-4554-9747-D2BDD7DED707"), CoClass(typeof(ItemCustomersClass))]

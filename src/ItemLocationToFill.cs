@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new ItemLocationToFill()` creates a ItemLocationToFillClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new ItemLocationToFill()` creates an ItemLocationToFillClass
+    /// through the CoClass attribute.
     /// </summary>
     [ComImport, Guid("5531A323-6146-490E-8F6B-2DD852AC0A7B"), CoClass(typeof(ItemLocationToFillClass))]
     [TypeLibType(2)]

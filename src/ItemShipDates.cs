@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new ItemShipDates()` creates a ItemShipDatesClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new ItemShipDates()` creates an ItemShipDatesClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("000F1F07-B1D0-4A7A-8845-6765960BF5E3"), CoClass(typeof(ItemShipDatesClass))]

@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new ItemShipToAllocBins()` creates a ItemShipToAllocBinsClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new ItemShipToAllocBins()` creates an ItemShipToAllocBinsClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("AA740F8A-EC38-4E7D-AE4D-69932602F4D3"), CoClass(typeof(ItemShipToAllocBinsClass))]

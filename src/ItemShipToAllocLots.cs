@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new ItemShipToAllocLots()` creates a ItemShipToAllocLotsClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new ItemShipToAllocLots()` creates an ItemShipToAllocLotsClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("8BAC34C3-5F0A-4FE1-A637-C8F8DC903288"), CoClass(typeof(ItemShipToAllocLotsClass))]

@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new ItemShipTos()` creates a ItemShipTosClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new ItemShipTos()` creates an ItemShipTosClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("0080A8A3-4781-4D9B-A6B8-0600CCA44F60"), CoClass(typeof(ItemShipTosClass))]

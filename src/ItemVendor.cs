@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new ItemVendor()` creates a ItemVendorClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new ItemVendor()` creates an ItemVendorClass
+    /// through the CoClass attribute.
     /// </summary>
     [ComImport, Guid("DCDC422B-03C4-44A0-AD01-0E936A45A59F"), CoClass(typeof(ItemVendorClass))]
     [TypeLibType(2)]

@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new Kit()` creates a KitClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new Kit()` creates a KitClass
+    /// through the CoClass attribute.
     /// Its events are added through __Kit_Event.
     /// </summary>
     [ComImport, Guid("C4010F94-BFE8-408C-BC2A-7B2D167FA24D"), CoClass(typeof(KitClass))]

@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new KitRuleComponents()` creates a KitRuleComponentsClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new KitRuleComponents()` creates a KitRuleComponentsClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("A23D2009-EA8C-491A-B613-2ACA7FBD5CE4"), CoClass(typeof(KitRuleComponentsClass))]

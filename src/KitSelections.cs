@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new KitSelections()` creates a KitSelectionsClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new KitSelections()` creates a KitSelectionsClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("9D101F45-44D2-4079-837C-D429133071BE"), CoClass(typeof(KitSelectionsClass))]

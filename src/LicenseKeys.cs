@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new LicenseKeys()` creates a LicenseKeysClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new LicenseKeys()` creates a LicenseKeysClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("AE196961-53AB-4DA7-8140-3F6D0097B8CB"), CoClass(typeof(LicenseKeysClass))]

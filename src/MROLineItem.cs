@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new MROLineItem()` creates a MROLineItemClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new MROLineItem()` creates a MROLineItemClass
+    /// through the CoClass attribute.
     /// </summary>
     [ComImport, Guid("33B8BF7A-B2DB-442F-9335-2AF98A538B36"), CoClass(typeof(MROLineItemClass))]
     [TypeLibType(2)]

@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new NCField()` creates a NCFieldClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new NCField()` creates a NCFieldClass
+    /// through the CoClass attribute.
     /// </summary>
     [ComImport, Guid("0CC7B693-318A-4036-B269-72069F0C2C21"), CoClass(typeof(NCFieldClass))]
     [TypeLibType(2)]

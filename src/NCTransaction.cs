@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new NCTransaction()` creates a NCTransactionClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new NCTransaction()` creates a NCTransactionClass
+    /// through the CoClass attribute.
     /// </summary>
     [ComImport, Guid("d4c37b96-c797-44a2-b7f6-8eaf13c047ae"), CoClass(typeof(NCTransactionClass))]
     [TypeLibType(2)]

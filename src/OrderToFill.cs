@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new OrderToFill()` creates a OrderToFillClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new OrderToFill()` creates an OrderToFillClass
+    /// through the CoClass attribute.
     /// </summary>
     [ComImport, Guid("69F94242-9121-4901-A531-97D1FB10005B"), CoClass(typeof(OrderToFillClass))]
     [TypeLibType(2)]

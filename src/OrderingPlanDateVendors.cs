@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new OrderingPlanDateVendors()` creates a OrderingPlanDateVendorsClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new OrderingPlanDateVendors()` creates an OrderingPlanDateVendorsClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("CB51C441-0FC4-4DB1-94E1-BDE01C850A09"), CoClass(typeof(OrderingPlanDateVendorsClass))]

@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new OrderingPlanItem()` creates a OrderingPlanItemClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new OrderingPlanItem()` creates an OrderingPlanItemClass
+    /// through the CoClass attribute.
     /// </summary>
     [ComImport, Guid("1978E35E-BE03-45FE-BDEF-6CED3C81E0A8"), CoClass(typeof(OrderingPlanItemClass))]
     [TypeLibType(2)]

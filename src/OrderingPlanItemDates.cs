@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new OrderingPlanItemDates()` creates a OrderingPlanItemDatesClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new OrderingPlanItemDates()` creates an OrderingPlanItemDatesClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("E89E77FD-17D1-4604-86F5-114450462586"), CoClass(typeof(OrderingPlanItemDatesClass))]

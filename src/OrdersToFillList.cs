@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new OrdersToFillList()` creates a OrdersToFillListClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new OrdersToFillList()` creates an OrdersToFillListClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// Its events are added through __OrdersToFillList_Event.
     /// </summary>

@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new RecalcReorderPointItem()` creates a RecalcReorderPointItemClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new RecalcReorderPointItem()` creates a RecalcReorderPointItemClass
+    /// through the CoClass attribute.
     /// </summary>
     [ComImport, Guid("D2C7E788-63FA-4CAB-9C75-15E2BA2171C4"), CoClass(typeof(RecalcReorderPointItemClass))]
     [TypeLibType(2)]

@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new StyleItems()` creates a StyleItemsClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new StyleItems()` creates a StyleItemsClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("D6B70EB5-9367-4A31-893D-D453870FEC30"), CoClass(typeof(StyleItemsClass))]

@@ -5,8 +5,8 @@ using System.Collections;
 namespace BelraRia
 {
     /// <summary>
-    /// Managed face of the COM coclass, so `new WOProcesses()` creates a WOProcessesClass through the CoClass
-    /// attribute.
+    /// Managed face of the COM coclass, so `new WOProcesses()` creates a WOProcessesClass
+    /// through the CoClass attribute.
     /// IEnumerable lets foreach walk it through the DISPID_NEWENUM member.
     /// </summary>
     [ComImport, Guid("60482FF3-89AF-464F-BAC8-36EEC6C327AA"), CoClass(typeof(WOProcessesClass))]
