@@ -53,7 +53,7 @@ namespace BelraRia.Tests
                 source.Raise(other, Arguments(events, other));
             Assert.Empty(calls);
 
-            events.GetMethod("remove_" + eventName).Invoke(provider, new object[] { first });
+            Remove(events, provider, eventName, first);
             Assert.Equal(new[] { secondCookie }, source.Cookies);
             source.Raise(eventName, Arguments(events, eventName));
             Assert.Equal(new[] { "second" }, calls);
@@ -76,13 +76,13 @@ namespace BelraRia.Tests
             Add(events, provider, eventName, handler);
             Add(events, provider, eventName, handler);
             Add(events, provider, eventName, other);
-            events.GetMethod("remove_" + eventName).Invoke(provider, new object[] { neverAdded });
+            Remove(events, provider, eventName, neverAdded);
             Assert.Equal(3, source.Cookies.Count);
             source.Raise(eventName, Arguments(events, eventName));
             Assert.Equal(new[] { "twice", "twice", "other" }, calls);
 
             calls.Clear();
-            events.GetMethod("remove_" + eventName).Invoke(provider, new object[] { handler });
+            Remove(events, provider, eventName, handler);
             Assert.Equal(2, source.Cookies.Count);
             source.Raise(eventName, Arguments(events, eventName));
             Assert.Equal(new[] { "twice", "other" }, calls);
@@ -101,6 +101,9 @@ namespace BelraRia.Tests
 
         private static void Add(Type events, object provider, string eventName, Delegate handler) =>
             events.GetMethod("add_" + eventName).Invoke(provider, new object[] { handler });
+
+        private static void Remove(Type events, object provider, string eventName, Delegate handler) =>
+            events.GetMethod("remove_" + eventName).Invoke(provider, new object[] { handler });
 
         private static Type HandlerType(Type events, string eventName) =>
             events.GetMethod("add_" + eventName).GetParameters()[0].ParameterType;
